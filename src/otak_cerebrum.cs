@@ -2,8 +2,7 @@ using UnityEngine;
 using UnityEngine.UI;
 
 /// <summary>
-/// Lobe menu that reuses otak's handler names; the button fields, not the method names, show which
-/// lobe each one loads.
+/// Lobe menu: one button for each lobe of the cerebrum, and a back button to the brain menu.
 /// </summary>
 public class otak_cerebrum : MonoBehaviour {
 	
@@ -16,32 +15,30 @@ public class otak_cerebrum : MonoBehaviour {
 	// Use this for initialization
 	void Start () 
 	{
-		// The frontal, parietal, temporal and occipital buttons map to the Cerebrum, Cerebellum,
-		// Brainstem and Limbic_System handlers, in that order.
-		btn_frontal.onClick.AddListener(btn_Cerebrum_klik);
-		btn_parietal.onClick.AddListener(btn_Cerebellum_klik);
-		btn_temporal.onClick.AddListener(btn_Brainstem_klik);
-		btn_occipital.onClick.AddListener(btn_Limbic_System_klik);
+		btn_frontal.onClick.AddListener(btn_frontal_klik);
+		btn_parietal.onClick.AddListener(btn_parietal_klik);
+		btn_temporal.onClick.AddListener(btn_temporal_klik);
+		btn_occipital.onClick.AddListener(btn_occipital_klik);
 		btn_back.onClick.AddListener(btn_back_klik);
 	}
 	
 	// OnClick event handlers
-	void btn_Cerebrum_klik()
+	void btn_frontal_klik()
 	{
 		Application.LoadLevel("tampilan_otak_lobus_frontal");
 	}
 	
-	void btn_Cerebellum_klik()
+	void btn_parietal_klik()
 	{
 		Application.LoadLevel("tampilan_otak_lobus_parietal");
 	}
 	
-	void btn_Brainstem_klik()
+	void btn_temporal_klik()
 	{
 		Application.LoadLevel("tampilan_otak_lobus_temporal");
 	}
 	
-	void btn_Limbic_System_klik()
+	void btn_occipital_klik()
 	{
 		Application.LoadLevel("tampilan_otak_lobus_occipital");
 	}
